@@ -158,7 +158,10 @@ namespace sunshine_tender
 
                 
 
-                conver2hctb(this.Tag.ToString(), tenderFileUrl.Text, encryptKey, key,txtQuoto.Text);
+                if (!conver2hctb(this.Tag.ToString(), tenderFileUrl.Text, encryptKey, key,txtQuoto.Text))
+                {
+                    Utils.showMessage("生成投标文件失败");
+                }
             }
             else
             {

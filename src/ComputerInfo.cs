@@ -8,22 +8,22 @@ namespace sunshine_tender
 {
     public static class ComputerInfo
     {
-        //第一块已启用且不是回环的网卡
+        //第一块已启用且不是回环的网卡，没有联网时为null
         private static NetworkInterface GetNetworkInterface()
         {
-            return NetworkInterface.GetAllNetworkInterfaces().First(n =>
+            return NetworkInterface.GetAllNetworkInterfaces().FirstOrDefault(n =>
                 n.OperationalStatus == OperationalStatus.Up && n.NetworkInterfaceType != NetworkInterfaceType.Loopback);
         }
 
         public static string GetMACString()
         {
-            return GetNetworkInterface().GetPhysicalAddress().ToString();
+            return GetNetworkInterface()?.GetPhysicalAddress().ToString() ?? "";
         }
 
         public static string GetIP()
         {
-            return GetNetworkInterface().GetIPProperties().UnicastAddresses
-                .First(a => a.Address.AddressFamily == AddressFamily.InterNetwork).Address.ToString();
+            return GetNetworkInterface()?.GetIPProperties().UnicastAddresses
+                .FirstOrDefault(a => a.Address.AddressFamily == AddressFamily.InterNetwork)?.Address.ToString() ?? "";
         }
 
         //程序所在磁盘

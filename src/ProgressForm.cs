@@ -17,23 +17,23 @@ namespace sunshine_tender
             InitializeComponent();
         }
 
-        public bool conver2hctb(string inFile, string outFile, string Keys, String encryptKey, string quoto)
+        public bool conver2hctb(string inFile, string outFile, string encryptKey, String key, string quoto)
         {
 
             byte[] tmpKey = Encoding.UTF8.GetBytes("CHANGEME");
             try
             {
                 String url = Utils.baseUrl();
-                //生成的投标文件信息坐在目录
-                String fileInfoDir = CreateXmlFile(quoto, url);
+                //生成的投标文件信息所在路径
+                String fileInfoPath = CreateXmlFile(quoto, url);
                 //创建压缩对象
                 ZipFile zp = new ZipFile(Encoding.UTF8);
  
-                zp.Password = Keys;
+                zp.Password = encryptKey;
                 //添加投标文件
                 zp.AddFile(inFile, "");
                 //添加投标文件信息
-                zp.AddFile(fileInfoDir, "");
+                zp.AddFile(fileInfoPath, "");
 
                 zp.Save(url + "/data.zip");
 

@@ -54,7 +54,7 @@ namespace sunshine_tender
                 pBar.Visible = true;
                 pBar.Minimum = 0;
                 //多少个100，有几次循环
-                pBar.Maximum = int.Parse(flength / 100 + "");
+                pBar.Maximum = Convert.ToInt32(flength / 100);
                 pBar.Value = 0;
                 pBar.Step = 1;
                 while (totalLength < flength)
@@ -73,7 +73,7 @@ namespace sunshine_tender
               
                 return true;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 return false;
             }
